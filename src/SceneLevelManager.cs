@@ -31,7 +31,8 @@ public class SceneLevelManager : MonoBehaviour {
 	public AudioSource BgSound;
 
 	/// <summary>
-	/// One progress slider per map. Start fills only the current map's slider, from its Levels key.
+	/// One progress slider per map. Start, Next and Prev fill only the shown map's slider, from its
+	/// Levels key.
 	/// </summary>
 	public Slider Level_Slider1;
 	public Slider Level_Slider2;
@@ -368,6 +369,14 @@ public class SceneLevelManager : MonoBehaviour {
 			//ChangeSceneName and text
 			SceneName ();
 
+			//Restore this map's saved level: its slider and number, as Start does
+			CurrentLevel = PlayerPrefs.GetInt ("Levels" + CurrentScene);
+			if (CurrentScene == 0) { Level_Slider1.value = CurrentLevel; }
+			else if (CurrentScene == 1) { Level_Slider2.value = CurrentLevel; }
+			else if (CurrentScene == 2) { Level_Slider3.value = CurrentLevel; }
+			else if (CurrentScene == 3) { Level_Slider4.value = CurrentLevel; }
+			LevelNumberText.text = (CurrentLevel + 1).ToString();
+
 			//call function for objective text change acording to mode
 			ObjectivesTextMode1 ();// Text
 
@@ -376,6 +385,8 @@ public class SceneLevelManager : MonoBehaviour {
 
 			//Enable Mode Name
 			ModeNameText.text = "Mission Mode";
+			//Save Mission Mode for this map, as the screen shows it
+			PlayerPrefs.SetInt ("SMode_"+CurrentScene,1);
 
 		}
 
@@ -419,6 +430,14 @@ public class SceneLevelManager : MonoBehaviour {
 			//ChangeSceneName and text
 			SceneName ();
 
+			//Restore this map's saved level: its slider and number, as Start does
+			CurrentLevel = PlayerPrefs.GetInt ("Levels" + CurrentScene);
+			if (CurrentScene == 0) { Level_Slider1.value = CurrentLevel; }
+			else if (CurrentScene == 1) { Level_Slider2.value = CurrentLevel; }
+			else if (CurrentScene == 2) { Level_Slider3.value = CurrentLevel; }
+			else if (CurrentScene == 3) { Level_Slider4.value = CurrentLevel; }
+			LevelNumberText.text = (CurrentLevel + 1).ToString();
+
 			//change objective acording to scene name
 			ObjectivesTextMode1 ();// Text
 
@@ -427,6 +446,8 @@ public class SceneLevelManager : MonoBehaviour {
 
 			//Name of Mode
 			ModeNameText.text = "Mission Mode";
+			//Save Mission Mode for this map, as the screen shows it
+			PlayerPrefs.SetInt ("SMode_"+CurrentScene,1);
 
 		}
 

@@ -81,6 +81,7 @@ public class SceneLevelManagerTests : IDisposable {
 	[Fact]
 	public void NextAndPrev_BrowseMapsWithinTheirBounds () {
 		PlayerPrefs.SetInt ("SceneLock_2", 1);
+		PlayerPrefs.SetInt ("Levels2", 4);
 		Open ();
 		Click ("Prev");
 		Assert.Equal (0, screen.CurrentScene);
@@ -99,11 +100,14 @@ public class SceneLevelManagerTests : IDisposable {
 		Click ("Next");
 		Assert.False (screen.SceneLockArray [2].activeSelf);
 		Assert.True (screen.ObjectivePanel.activeSelf);
+		Assert.Equal ("5", screen.LevelNumberText.text);
+		Assert.Equal (4, screen.Level_Slider3.value);
 		Click ("Next");
 		Click ("Next");
 		Assert.Equal (3, screen.CurrentScene);
 		Assert.Equal ("Vertigo", screen.SceneNameText.text);
 		Assert.False (screen.NextButton.activeSelf);
+		Assert.Equal ("1", screen.LevelNumberText.text);
 
 		Click ("Prev");
 		Assert.Equal ("  Nuke", screen.SceneNameText.text);
@@ -111,6 +115,8 @@ public class SceneLevelManagerTests : IDisposable {
 		Assert.True (screen.SceneArray [2].activeSelf);
 		Assert.False (screen.SceneArray [3].activeSelf);
 		Assert.True (screen.NextButton.activeSelf);
+		Assert.Equal ("5", screen.LevelNumberText.text);
+		Assert.Equal (4, screen.CurrentLevel);
 	}
 
 	[Fact]
@@ -134,6 +140,16 @@ public class SceneLevelManagerTests : IDisposable {
 		Assert.Equal ("Mission Mode", screen.ModeNameText.text);
 		Assert.Equal ("You need to move & kill enimies Fast Now", screen.ObjectiveText.text);
 		Assert.True (screen.ObjectiveLevelText.activeSelf);
+
+		// Returning to a map resets it to the mission mode that the screen then shows.
+		Click ("Mode2");
+		Click ("Next");
+		Click ("Mode3");
+		Click ("Prev");
+		Assert.Equal ("Mission Mode", screen.ModeNameText.text);
+		Assert.Equal (1, PlayerPrefs.GetInt ("SMode_0"));
+		Click ("Next");
+		Assert.Equal (1, PlayerPrefs.GetInt ("SMode_1"));
 	}
 
 	[Fact]
