@@ -136,16 +136,16 @@ public class SceneLevelManager : MonoBehaviour {
 		if (CurrentScene == 0) {
 			// A key that was never saved reads as 0, so a new map shows level 1. A SceneNumber
 			// outside 0 to 3 matches no branch and leaves CurrentLevel at 0.
-			Level_Slider1.value = (float)PlayerPrefs.GetInt ("Levels"+CurrentScene);
+			Level_Slider1.value = PlayerPrefs.GetInt ("Levels"+CurrentScene);
 			CurrentLevel = PlayerPrefs.GetInt ("Levels" + CurrentScene);
 		} else if (CurrentScene == 1) {
-			Level_Slider2.value = (float)PlayerPrefs.GetInt ("Levels"+CurrentScene);
+			Level_Slider2.value = PlayerPrefs.GetInt ("Levels"+CurrentScene);
 			CurrentLevel = PlayerPrefs.GetInt ("Levels" + CurrentScene);
 		} else if (CurrentScene == 2) {
-			Level_Slider3.value = (float)PlayerPrefs.GetInt ("Levels"+CurrentScene);
+			Level_Slider3.value = PlayerPrefs.GetInt ("Levels"+CurrentScene);
 			CurrentLevel = PlayerPrefs.GetInt ("Levels" + CurrentScene);
 		} else if (CurrentScene == 3) {
-			Level_Slider4.value = (float)PlayerPrefs.GetInt ("Levels"+CurrentScene);
+			Level_Slider4.value = PlayerPrefs.GetInt ("Levels"+CurrentScene);
 			CurrentLevel = PlayerPrefs.GetInt ("Levels" + CurrentScene);
 		} 
 
